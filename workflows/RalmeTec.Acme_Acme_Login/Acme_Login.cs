@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class Acme_Login : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class ExtractInformation : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class ExtractWorkItems : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class GoToHomeMenu : global::System.Activities.Activity
+	{
+	}
+}

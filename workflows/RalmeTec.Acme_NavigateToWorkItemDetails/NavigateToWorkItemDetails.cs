@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class NavigateToWorkItemDetails : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Acme
+{
+	public class UpdateWorkItem : global::System.Activities.Activity
+	{
+	}
+}

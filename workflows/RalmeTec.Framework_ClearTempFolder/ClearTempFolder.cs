@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class ClearTempFolder : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class CloseAllApplications : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class GetAppCredentials : global::System.Activities.Activity
+	{
+	}
+}

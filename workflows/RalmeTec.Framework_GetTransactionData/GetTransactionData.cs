@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class GetTransactionData : global::System.Activities.Activity
+	{
+	}
+}

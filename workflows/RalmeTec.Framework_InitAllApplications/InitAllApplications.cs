@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class InitAllApplications : global::System.Activities.Activity
+	{
+	}
+}

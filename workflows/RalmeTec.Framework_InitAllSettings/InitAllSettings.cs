@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class InitAllSettings : global::System.Activities.Activity
+	{
+	}
+}

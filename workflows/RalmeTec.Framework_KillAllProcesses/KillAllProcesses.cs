@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class KillAllProcesses : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class Process : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class RetryCurrentTransaction : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class SetTransactionStatus : global::System.Activities.Activity
+	{
+	}
+}

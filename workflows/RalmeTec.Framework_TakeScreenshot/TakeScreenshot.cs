@@ -1,0 +1,6 @@
+namespace RalmeTec.Framework
+{
+	public class TakeScreenshot : global::System.Activities.Activity
+	{
+	}
+}

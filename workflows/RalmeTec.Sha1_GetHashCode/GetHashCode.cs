@@ -1,0 +1,6 @@
+namespace RalmeTec.Sha1
+{
+	public class GetHashCode : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Sha1
+{
+	public class Sha1_OpenBrowser : global::System.Activities.Activity
+	{
+	}
+}

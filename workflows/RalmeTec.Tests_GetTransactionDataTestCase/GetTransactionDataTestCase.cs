@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class GetTransactionDataTestCase : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class InitAllApplicationsTestCase : global::System.Activities.Activity
+	{
+	}
+}

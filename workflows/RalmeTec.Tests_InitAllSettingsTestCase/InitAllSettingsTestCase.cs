@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class InitAllSettingsTestCase : global::System.Activities.Activity
+	{
+	}
+}

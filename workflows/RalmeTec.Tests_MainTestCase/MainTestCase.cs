@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class MainTestCase : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class ProcessTestCase : global::System.Activities.Activity
+	{
+	}
+}

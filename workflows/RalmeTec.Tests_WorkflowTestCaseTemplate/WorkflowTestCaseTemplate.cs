@@ -1,0 +1,6 @@
+namespace RalmeTec.Tests
+{
+	public class WorkflowTestCaseTemplate : global::System.Activities.Activity
+	{
+	}
+}

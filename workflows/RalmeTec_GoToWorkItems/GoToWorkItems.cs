@@ -1,0 +1,6 @@
+namespace RalmeTec
+{
+	public class GoToWorkItems : global::System.Activities.Activity
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RalmeTec
+{
+	public class Main : global::System.Activities.Activity
+	{
+	}
+}
